@@ -1,0 +1,8 @@
+public class GUIManager {
+	public static GUIManager Instance;
+	public bool isVRMode;
+	public void SetUIModeToVR()
+	{
+		isVRMode=true;
+	}
+}
