@@ -9,11 +9,12 @@ public class VRInputPhoneTipTests {
 		Assert.IsTrue(VRPlayer.Instance.isVRMode);
 	}
 	[TestMethod]
-	[DataRow("0")]
-	[DataRow("skip")]
-	public void ZeroOrSkipStartsPlayInVR(string arg)
+	[DataRow("0"," 5 ")]
+	[DataRow("skip"," 3 ")]
+	public void ZeroOrSkipStartsPlayInVR(string arg,string text)
 	{
-		Example.Main([arg]);
+		Example.Main(["3",arg]);
+		StringAssert.Contains(Example.tip.tipText.text,text);
 		Assert.IsTrue(GUIManager.Instance.isVRMode);
 		Assert.IsTrue(Cardboard.SDK.recentered);
 		Assert.IsTrue(VRPlayer.Instance.isPlaying);
